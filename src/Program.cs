@@ -64,10 +64,9 @@ namespace readCsvFile
                 // The next id is worked out again for every row, after the previous row's
                 // SaveChanges. For example, if the largest saved id is 120, this row gets 121, and
                 // once it is saved the next row gets 122. If a save fails, nothing new is stored,
-                // so the next row computes the same candidate id again. Max over a non-nullable
-                // column needs at least one existing row; an empty table makes it throw, and that
-                // ends the program.
-                decimal id_amostra = modelo.AMOSTRAS_OLEO.Max(p => p.ID_AMOSTRA);
+                // so the next row computes the same candidate id again. Max over an empty table
+                // is null, which counts as 0, so the first row of a new table gets 1.
+                decimal id_amostra = modelo.AMOSTRAS_OLEO.Max(p => (decimal?)p.ID_AMOSTRA) ?? 0;
                         id_amostra ++;
 
                     modeloAmostra.ID_AMOSTRA = Convert.ToDecimal(id_amostra);
