@@ -14,5 +14,5 @@ fi
 for db in oleo oleo_test; do
   psql -h localhost -U postgres -tAc "SELECT 1 FROM pg_database WHERE datname = '$db'" | grep -q 1 \
     || createdb -h localhost -U postgres $db
-  psql -q -h localhost -U postgres -d $db -f src/schema.sql
+  PGOPTIONS="-c client_min_messages=warning" psql -q -h localhost -U postgres -d $db -f src/schema.sql
 done
