@@ -127,7 +127,7 @@ namespace Npgsql
             switch (expression)
             {
                 case DbProjectExpression project when project.Projection is DbNewInstanceExpression row:
-                    return "SELECT " + Columns(row.ResultType, row.Arguments) + " FROM " + From(project.Input.Expression, project.Input.VariableName);
+                    return "SELECT " + Columns(row.ResultType, row.Arguments.Select(Write).ToList()) + " FROM " + From(project.Input.Expression, project.Input.VariableName);
                 case DbGroupByExpression groupBy when groupBy.Keys.Count == 0:
                     aliases[groupBy.Input.GroupVariableName] = groupBy.Input.VariableName;
                     var aggregates = groupBy.Aggregates.Cast<DbFunctionAggregate>()
@@ -147,11 +147,6 @@ namespace Npgsql
                 default:
                     throw new NotSupportedException(expression.ExpressionKind.ToString());
             }
-        }
-
-        private string Columns(TypeUsage rowType, IEnumerable<DbExpression> values)
-        {
-            return Columns(rowType, values.Select(Write).ToList());
         }
 
         private static string Columns(TypeUsage rowType, IList<string> values)
