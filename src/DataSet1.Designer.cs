@@ -18,6 +18,11 @@ namespace readCsvFile.DataSet1TableAdapters {
             "PNF___Outros", "CON___AS", "CON___DL", "CON___Esf", "CON___Fib", "CON___Outros", "IFA", "TAG", "PONTO", "LUBRIFICANTES"
         };
 
+        /// <summary>Sets every column to @p0…@p85 where every column still equals @p86…@p171.</summary>
+        private static readonly string UpdateSql = "UPDATE \"AMOSTRAS_OLEO\" SET "
+            + string.Join(", ", Columns.Select((c, i) => "\"" + c + "\" = @p" + i))
+            + " WHERE " + string.Join(" AND ", Columns.Select((c, i) => "\"" + c + "\" IS NOT DISTINCT FROM @p" + (Columns.Length + i)));
+
         /// <summary>
         /// Writes every column of the stored row whose values all still equal the originals, a null
         /// original matching a stored null, and returns the number of rows written.
@@ -43,11 +48,8 @@ namespace readCsvFile.DataSet1TableAdapters {
                 Original_SULFATACAO, p17, p20, p23, p26, p29, p32, p35, p38, p41, p44, p47, p50, p53, p56, p59, p62, p65, p68, p71, p74, p77,
                 Original_IFA, Original_TAG, Original_PONTO, Original_LUBRIFICANTES
             };
-            string sql = "UPDATE \"AMOSTRAS_OLEO\" SET "
-                + string.Join(", ", Columns.Select((c, i) => "\"" + c + "\" = @p" + i))
-                + " WHERE " + string.Join(" AND ", Columns.Select((c, i) => "\"" + c + "\" IS NOT DISTINCT FROM @p" + (Columns.Length + i)));
             using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["DataSet1"].ConnectionString))
-            using (NpgsqlCommand command = new NpgsqlCommand(sql, connection)) {
+            using (NpgsqlCommand command = new NpgsqlCommand(UpdateSql, connection)) {
                 for (int i = 0; i < values.Length; i++) {
                     command.Parameters.AddWithValue("p" + i, values[i] ?? global::System.DBNull.Value);
                 }
