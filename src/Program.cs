@@ -2,6 +2,7 @@ using LinqToExcel;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
@@ -1373,11 +1374,16 @@ namespace readCsvFile
                                     // higher id.
                                     modelo.AMOSTRAS_OLEO.Add(modeloAmostra);
                                     // Any failure while saving, such as a duplicate id or a value
-                                    // the database rejects, is swallowed with no message. The row
-                                    // is left out and the loop moves on to the next one.
+                                    // the database rejects, prints its cause. The row is detached
+                                    // so that later saves don't retry it, it is left out, and the
+                                    // loop moves on to the next one.
                                     modelo.SaveChanges();
                                 }
-                                catch (Exception) { }
+                                catch (Exception e)
+                                {
+                                    modelo.Entry(modeloAmostra).State = EntityState.Detached;
+                                    Console.WriteLine(e.GetBaseException().Message);
+                                }
                       
                 }
             

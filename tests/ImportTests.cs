@@ -47,6 +47,25 @@ namespace readCsvFile.Tests
             Assert.Equal(1m, TestData.Stored().Single().ID_AMOSTRA);
         }
 
+        [Fact]
+        public void RowTheDatabaseRejectsPrintsItsCauseAndTheLaterRowsAreStored()
+        {
+            TestData.Reset();
+            Action<string> tagType = type => { using (var db = new Entities5()) db.Database.ExecuteSqlCommand("ALTER TABLE \"AMOSTRAS_OLEO\" ALTER COLUMN \"TAG\" TYPE " + type); };
+            tagType("varchar(5)");
+            try
+            {
+                string output = TestData.Import(new[] { Header, Row("T-1", null, 1), Row("TOO-LONG", null, 2), Row("T-3", null, 3) });
+
+                Assert.Contains("value too long", output);
+                Assert.Equal(new[] { "T-1", "T-3" }, TestData.Stored().Select(s => s.TAG));
+            }
+            finally
+            {
+                tagType("text");
+            }
+        }
+
         [Theory]
         [InlineData("TAG", "TAG")]
         [InlineData("STATUS", "Coluna STATUS nao pode conter campos nulos!|STATUS")]
