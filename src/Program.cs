@@ -28,23 +28,22 @@ namespace readCsvFile
             ExcelQueryFactory excel = new ExcelQueryFactory(pathXlxs);
 
             // The worksheet names come back in workbook order.
-            IEnumerable<string> sheetNames = excel.GetWorksheetNames().Select(a => a);
-            string id = "";
-            // Each pass overwrites id, so after the loop it holds the name of the last worksheet.
-            // Only that sheet is imported. If the workbook had no sheets, id would stay the empty
-            // string.
+            IEnumerable<string> sheetNames = excel.GetWorksheetNames();
+            string sheetName = "";
+            // Each pass overwrites sheetName, so after the loop it holds the name of the last
+            // worksheet. Only that sheet is imported. If the workbook had no sheets, sheetName
+            // would stay the empty string.
             foreach (string item in sheetNames)
             {
-                id = item.ToString();
+                sheetName = item;
             }
 
             // This only builds a query. The sheet is actually read when the foreach below
             // enumerates rows, and each column is looked up by its header text from the first row.
-            var orderRows = excel.Worksheet(id);
+            IQueryable<Row> rows = excel.Worksheet(sheetName);
             AMOSTRAS_OLEO modeloAmostra;
 
-            IQueryable<Row> rows = (from a in orderRows select a);
-            excel.Worksheet(id).Select(c => c.ColumnNames);
+            excel.Worksheet(sheetName).Select(c => c.ColumnNames);
 
             // One context serves the whole run. Every Add and SaveChanges goes through it, so the
             // Max query below also sees the rows this run has already saved.
@@ -70,7 +69,7 @@ namespace readCsvFile
                 decimal id_amostra = modelo.AMOSTRAS_OLEO.Max(p => (decimal?)p.ID_AMOSTRA) ?? 0;
                         id_amostra ++;
 
-                    modeloAmostra.ID_AMOSTRA = Convert.ToDecimal(id_amostra);
+                    modeloAmostra.ID_AMOSTRA = id_amostra;
              
                 // The required text columns run from TAG through ACOES_RECOMENDADAS_ESP. If
                 // reading one fails, for example because the header is missing, the code prints
